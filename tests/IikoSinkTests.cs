@@ -30,9 +30,10 @@ namespace Plugin.Extension.Tests
                 log.Error(new InvalidOperationException("Declined"), "Failed");
                 log.Error("Failed again");
                 log.Warning("Slow");
+                log.Fatal(new InvalidOperationException("Down"), "Crashed");
             });
 
-            Assert.Equal("ERROR Failed\nSystem.InvalidOperationException: Declined\nERROR Failed again\nWARN Slow\n", output);
+            Assert.Equal("ERROR Failed\nSystem.InvalidOperationException: Declined\nERROR Failed again\nWARN Slow\nERROR Crashed\nSystem.InvalidOperationException: Down\n", output);
         }
     }
 }
